@@ -1,0 +1,4 @@
+public static class Mine
+{
+	public static string Name;
+}

@@ -1,0 +1,7 @@
+public static class PopupToast
+{
+	public static void Show(string text)
+	{
+		System.Console.WriteLine(text);
+	}
+}
